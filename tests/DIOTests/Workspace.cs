@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DIOControl;
-using Xunit;
 
 namespace DIOTests
 {
