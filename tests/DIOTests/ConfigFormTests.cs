@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using CommonConfigOption;
 using DIOConfigCreator;
 using DIOControl;
 using Newtonsoft.Json;
@@ -170,6 +171,25 @@ namespace DIOTests
                 Assert.Equal("32bits", saved.PinNumber);
                 Assert.Equal(eModule.F75113x32, new ConfigClass().cljDIO.Module);
                 Assert.False(File.Exists("CONFIG.TXT"));
+            }
+        }
+
+        [Fact]
+        public void Apply_KeepsStoredAddressesThatAreNotListed()
+        {
+            string strLanraria = ws.Lanraria();
+            using (ConfigForm form = Start())
+            {
+                Find<ComboBox>(form, "cBoxModule").SelectedIndex = (int)eModule.F71869EDx8;
+                ExDeviceConfig.m_Config.cljDIO.Address = 0x3E;
+                ExDeviceConfig.m_Config.cljDIO.SubAddress = 0x5C;
+                Workspace.Call(form, "Check_Address");
+
+                Workspace.AnswerMessageBoxes(DialogResult.OK, () => Workspace.Click(form, "btnApply"));
+
+                jDIO saved = new ConfigClass(strLanraria).cljDIO;
+                Assert.Equal(0x3E, saved.Address);
+                Assert.Equal(0x5C, saved.SubAddress);
             }
         }
 

@@ -129,7 +129,7 @@ namespace DIOConfigCreator
                 foreach (int i in config.iArrayAddress)
                 {
                     // X2 text parses back in btnApply_Click: 46 shows as "2E" and reads back as
-                    // 46. If Address is not listed, nothing is selected.
+                    // 46.
                     cBoxAddress.Items.Add(i.ToString("X2"));
                     if (config.cljDIO.Address == i)
                     {
@@ -137,6 +137,8 @@ namespace DIOConfigCreator
                     }
                     iCnt += 1;
                 }
+                // An Address that is not listed is shown too, so btnApply_Click keeps it.
+                cBoxAddress.Text = config.cljDIO.Address.ToString("X2");
             }
 
             if (config.cljDIO.SubAuto == 0)
@@ -161,6 +163,7 @@ namespace DIOConfigCreator
                 }
                 iCnt += 1;
             }
+            cBoxSubAddress.Text = config.cljDIO.SubAddress.ToString("X2");
         }
 
         private void btnApply_Click(object sender, EventArgs e)
