@@ -65,6 +65,9 @@ namespace DIOTests
 
         public void Dispose()
         {
+            // Takes up the quit message that DIOForm's Application.Exit posts, which would end
+            // the next test's message box as Cancel.
+            Application.DoEvents();
             Directory.SetCurrentDirectory(mstrOldFolder);
             Environment.SetEnvironmentVariable("DMI_ID_DIR", null);
             Environment.ExitCode = 0;
