@@ -133,7 +133,9 @@ namespace DIOTestApp
         {
             RadioButton rb = (RadioButton)sender;
             Int32 iIndex = Int32.Parse(rb.Tag.ToString());
-            if (rb.Checked)
+            // An input pin only keeps the level, which rbOut_CheckedChanged applies when the pin
+            // becomes an output.
+            if (rb.Checked && rbOutList[iIndex].Checked)
             {
                 Pin_Output(outPinNumMap[iIndex], true);
             }
@@ -143,7 +145,9 @@ namespace DIOTestApp
         {
             RadioButton rb = (RadioButton)sender;
             Int32 iIndex = Int32.Parse(rb.Tag.ToString());
-            if (rb.Checked)
+            // An input pin only keeps the level, which rbOut_CheckedChanged applies when the pin
+            // becomes an output.
+            if (rb.Checked && rbOutList[iIndex].Checked)
             {
                 Pin_Output(outPinNumMap[iIndex], false);
             }
@@ -201,9 +205,11 @@ namespace DIOTestApp
             foreach (Control ctrl in indicatorList)
             {
                 // Clips each indicator to an ellipse so it shows as a round lamp.
-                GraphicsPath gp = new GraphicsPath();
-                gp.AddEllipse(0, 0, ctrl.Width, ctrl.Height);
-                ctrl.Region = new System.Drawing.Region(gp);
+                using (GraphicsPath gp = new GraphicsPath())
+                {
+                    gp.AddEllipse(0, 0, ctrl.Width, ctrl.Height);
+                    ctrl.Region = new System.Drawing.Region(gp);
+                }
                 ctrl.BackColor = System.Drawing.Color.Black;
             }
 
