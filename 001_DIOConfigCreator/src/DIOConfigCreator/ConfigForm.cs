@@ -232,7 +232,7 @@ namespace DIOConfigCreator
             {
                 // When the driver opens with the current settings, this model is shown under its
                 // "_32bit" preset name.
-                if (sProductName == "ARES-5310" && Is())
+                if (sProductName == "ARES-5310" && Check_DIOOpen())
                 {
                     sProductName = "ARES-5310_32bit";
                 }
@@ -481,7 +481,7 @@ namespace DIOConfigCreator
         /// <summary>
         /// True when the driver opens with the current module settings.
         /// </summary>
-        private bool Is()
+        private bool Check_DIOOpen()
         {
             ConfigClass config = ExDeviceConfig.m_Config;
             clDIO dioObj = new clDIO();
