@@ -38,7 +38,7 @@ namespace DIOConfigCreator
             // overwriting copies already there.
             GetResourceFile("DIOControl.dll");
             GetResourceFile("Newtonsoft.Json.dll");
-            GetResourceFile_1("DIOConfig.json");
+            GetResourceFileByAssemblyName("DIOConfig.json");
             this.mAppMode = 0u;
             // Only an exact lowercase "s" as the first argument selects silent mode.
             if (args.Length != 0 && args[0] == "s")
@@ -456,7 +456,7 @@ namespace DIOConfigCreator
             return true;
         }
 
-        private bool GetResourceFile_1(string strFile)
+        private bool GetResourceFileByAssemblyName(string strFile)
         {
             Assembly    objAssemsbly = Assembly.GetExecutingAssembly();
 
