@@ -435,11 +435,10 @@ namespace DIOConfigCreator
         /// </summary>
         private bool GetResourceFile(string strFile)
         {
-            Assembly    objAssemsbly    = Assembly.GetExecutingAssembly();
+            Assembly    objAssembly     = Assembly.GetExecutingAssembly();
             string      strFullName     = string.Format("{0}.{1}", this.ProductName, strFile);
-            string[]    strArrayRes     = objAssemsbly.GetManifestResourceNames();
 
-            using(Stream objStrmResource = objAssemsbly.GetManifestResourceStream(strFullName))
+            using(Stream objStrmResource = objAssembly.GetManifestResourceStream(strFullName))
             {
                 if(null == objStrmResource)
                 {
@@ -458,10 +457,10 @@ namespace DIOConfigCreator
 
         private bool GetResourceFileByAssemblyName(string strFile)
         {
-            Assembly    objAssemsbly = Assembly.GetExecutingAssembly();
+            Assembly    objAssembly = Assembly.GetExecutingAssembly();
 
             // Unlike GetResourceFile, the prefix here is the assembly name.
-            using(Stream objStrmResource = objAssemsbly.GetManifestResourceStream(objAssemsbly.GetName().Name + "." + strFile))
+            using(Stream objStrmResource = objAssembly.GetManifestResourceStream(objAssembly.GetName().Name + "." + strFile))
             {
                 if(null == objStrmResource)
                 {
